@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 var rb = new Rigidbody();
 var controller = new char_Controller_SCENE2 { RunSpeed = 5, JumpSpeed = 10 };
-rb.gameObject = controller.gameObject = new GameObject { rb, controller };
+controller.gameObject = new GameObject { rb, controller };
 void Send(string message, params object[] args) =>
     controller.GetType().GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(controller, args);
 Send("Start");
